@@ -11,8 +11,8 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyDevicePartsStatus.FeedTray 
     /// namespace.
     /// </summary>
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute("DevRptHeader", Namespace="http://www.dradevio.com/Header/OpenAPI-2-0", IsNullable=false)]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/Header/OpenAPI-2-0")]
+    [System.Xml.Serialization.XmlRootAttribute("DevRptHeader", Namespace="http://www.dradevio.example/Header/OpenAPI-2-0", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.example/Header/OpenAPI-2-0")]
     public class TypeHeaderReq : System.Web.Services.Protocols.SoapHeader {
         
         /// <summary>
