@@ -34,21 +34,17 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyCounterInfo
         [SoapHeader("DevRptHeader")]
         [SoapHeader("DevRptHeader2", Direction=SoapHeaderDirection.Out)]
         [return: System.Xml.Serialization.XmlElementAttribute("DevRptNotifyCounterInfo2", Namespace = "http://www.dradevio.example/service/OpenAPI-2-0")]
-        public TypeDevRptNotifyCounterInfo DevRptNotifyCounterInfo([System.Xml.Serialization.XmlElementAttribute("DevRptNotifyCounterInfo", Namespace = "http://www.dradevio.example/service/OpenAPI-2-0")]TypeDevRptNotifyCounterInfo DevRptNotifyCounterInfo1) {
+        public TypeDevRptNotifyCounterInfo2 DevRptNotifyCounterInfo([System.Xml.Serialization.XmlElementAttribute("DevRptNotifyCounterInfo", Namespace = "http://www.dradevio.example/service/OpenAPI-2-0")]TypeDevRptNotifyCounterInfo DevRptNotifyCounterInfo1) {
             // Invoke returns the deserialized body parts in order; with one bare return value it
             // sits at index zero.
             object[] results = this.Invoke("DevRptNotifyCounterInfo", new object[1] { DevRptNotifyCounterInfo1 });
-            return ((TypeDevRptNotifyCounterInfo)(results[0]));
+            return ((TypeDevRptNotifyCounterInfo2)(results[0]));
         }
         
         public System.IAsyncResult BeginDevRptNotifyCounterInfo(TypeDevRptNotifyCounterInfo DevRptNotifyCounterInfo1, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("DevRptNotifyCounterInfo", new object[1] {DevRptNotifyCounterInfo1}, callback, asyncState);
         }
         
-        /// <summary>
-        /// This returns TypeDevRptNotifyCounterInfo2 while the synchronous call returns
-        /// TypeDevRptNotifyCounterInfo, so the two paths hand back different types.
-        /// </summary>
         public TypeDevRptNotifyCounterInfo2 EndDevRptNotifyCounterInfo(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
             return ((TypeDevRptNotifyCounterInfo2)(results[0]));
