@@ -161,9 +161,11 @@ public class TraceExtension : SoapExtension
 	{
 		TextReader reader = new StreamReader(from);
 		TextWriter writer = new StreamWriter(to);
-		// Password element text, with or without a prefix, is replaced by ****; for example
-		// <a:Password>x</a:Password> becomes <a:Password>****</a:Password>.
-		writer.WriteLine(Regex.Replace(reader.ReadToEnd(), @"<(\w+:)?Password>[^<]*</(\w+:)?Password>", "<$1Password>****</$2Password>"));
+		// Password element text, with or without a prefix or attributes on its start tag, is
+		// replaced by ****; for example <a:Password>x</a:Password> becomes
+		// <a:Password>****</a:Password>, and <Password xmlns="">x</Password> becomes
+		// <Password xmlns="">****</Password>.
+		writer.WriteLine(Regex.Replace(reader.ReadToEnd(), @"<(\w+:)?Password(\s[^>]*)?>[^<]*</(\w+:)?Password>", "<$1Password$2>****</$3Password>"));
 		writer.Flush();
 	}
 }

@@ -40,7 +40,7 @@ public abstract class ReceiverTest : IDisposable
         }
     }
 
-    public void Dispose()
+    public virtual void Dispose()
     {
         receiver.Dispose();
     }
