@@ -31,7 +31,6 @@ namespace OpenApiReceiver
 
         readonly HttpListener listener = new HttpListener();
         readonly TextWriter output;
-        Thread thread;
 
         public Receiver(string prefix, TextWriter output)
         {
@@ -42,8 +41,7 @@ namespace OpenApiReceiver
         public void Start()
         {
             listener.Start();
-            thread = new Thread(Serve) { IsBackground = true };
-            thread.Start();
+            new Thread(Serve) { IsBackground = true }.Start();
         }
 
         public void Dispose()
