@@ -13,6 +13,8 @@ public class TraceExtension : SoapExtension
 	private Stream newStream;
 	private string filename;
 	private bool logflg;
+	// One log file is shared by every call in the process; calls logged at the same time take turns.
+	private static readonly object logLock = new object();
 
 	/// <summary>
 	/// SOAP通信メッセージを記録するストリームに変更する。
@@ -88,28 +90,31 @@ public class TraceExtension : SoapExtension
 
 		if ( this.logflg == true )
 		{
-			FileStream fs = new FileStream(filename, FileMode.Append, FileAccess.Write);
-			StreamWriter sw = new StreamWriter(fs);
-			string	pre = "";
-			// On the server side, outgoing messages are responses; on the client side, they are
-			// requests.
-			if ( message is SoapServerMessage )
+			lock ( logLock )
 			{
-				pre = "SoapResponse";
-			}
-			else
-			{
-				pre = "SoapRequest";
-			}
-			sw.WriteLine( "-----" + pre + " at " + DateTime.Now );
-			// The header line must be flushed first so that it lands in the file before the
-			// message body.
-			sw.Flush();
-			CopyToLog( newStream, fs );
-			sw.Close();
+				FileStream fs = new FileStream(filename, FileMode.Append, FileAccess.Write);
+				StreamWriter sw = new StreamWriter(fs);
+				string	pre = "";
+				// On the server side, outgoing messages are responses; on the client side, they are
+				// requests.
+				if ( message is SoapServerMessage )
+				{
+					pre = "SoapResponse";
+				}
+				else
+				{
+					pre = "SoapRequest";
+				}
+				sw.WriteLine( "-----" + pre + " at " + DateTime.Now );
+				// The header line must be flushed first so that it lands in the file before the
+				// message body.
+				sw.Flush();
+				CopyToLog( newStream, fs );
+				sw.Close();
 
-			// The buffer is rewound again because CopyToLog read it to the end.
-			newStream.Position = 0;
+				// The buffer is rewound again because CopyToLog read it to the end.
+				newStream.Position = 0;
+			}
 		}
 
 		// Forwarding always happens, whether or not logging is on; without it nothing would be
@@ -125,22 +130,25 @@ public class TraceExtension : SoapExtension
 
 		if ( this.logflg == true )
 		{
-			FileStream fs = new FileStream(filename, FileMode.Append, FileAccess.Write);
-			StreamWriter sw = new StreamWriter(fs);
-			string	pre = "";
-			if ( message is SoapServerMessage )
+			lock ( logLock )
 			{
-				pre = "SoapRequest";
+				FileStream fs = new FileStream(filename, FileMode.Append, FileAccess.Write);
+				StreamWriter sw = new StreamWriter(fs);
+				string	pre = "";
+				if ( message is SoapServerMessage )
+				{
+					pre = "SoapRequest";
+				}
+				else
+				{
+					pre = "SoapResponse";
+				}
+				sw.WriteLine( "-----" + pre + " at " + DateTime.Now );
+				sw.Flush();
+				newStream.Position = 0;
+				CopyToLog( newStream, fs );
+				sw.Close();
 			}
-			else
-			{
-				pre = "SoapResponse";
-			}
-			sw.WriteLine( "-----" + pre + " at " + DateTime.Now );
-			sw.Flush();
-			newStream.Position = 0;
-			CopyToLog( newStream, fs );
-			sw.Close();
 		}
 
 		// The buffer is rewound so the deserializer reads it from the start.

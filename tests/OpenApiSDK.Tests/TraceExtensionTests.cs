@@ -1,4 +1,8 @@
+using System;
 using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading;
 using Microsoft.Win32;
 using Xunit;
 using EventNotification = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyEventNotification;
@@ -80,5 +84,27 @@ public class TraceExtensionTests : ReceiverTest
         Assert.Empty(Directory.GetFiles(folder));
         Assert.Equal(101, proxy.DevRptHeader2.ApplicationID);
         Assert.Equal(202, proxy.DevRptHeader2.AppManagementID);
+    }
+
+    [Fact]
+    public void LoggingOn_CallsAtTheSameTimeAllSucceedAndAreLogged()
+    {
+        SetKey(1);
+        Barrier start = new Barrier(8);
+        Exception failed = null;
+        Thread[] threads = Enumerable.Range(0, 8).Select(i => new Thread(() =>
+        {
+            start.SignalAndWait();
+            try { for (int j = 0; j < 5; j++) Send(); }
+            catch (Exception e) { Interlocked.CompareExchange(ref failed, e, null); }
+        })).ToArray();
+
+        foreach (Thread thread in threads) thread.Start();
+        foreach (Thread thread in threads) thread.Join();
+
+        Assert.Null(failed);
+        string log = File.ReadAllText(Path.Combine(folder, "openapilog.txt"));
+        Assert.Equal(40, Regex.Matches(log, "-----SoapRequest at ").Count);
+        Assert.Equal(40, Regex.Matches(log, "-----SoapResponse at ").Count);
     }
 }
