@@ -15,7 +15,7 @@ using JobStatus = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyJobStatus;
 using JobTraceStatus = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyJobTraceStatus;
 
 /// <summary>
-/// Jobs 1 to 13: each report goes through its proxy to the receiver, which must get the values
+/// Each report goes through its proxy to the receiver, which must get the values
 /// sent, and the proxy must hand back the reply header with the ApplicationID and AppManagementID sent.
 /// </summary>
 public class ReportTests : ReceiverTest

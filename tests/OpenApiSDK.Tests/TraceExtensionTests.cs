@@ -8,7 +8,7 @@ using Xunit;
 using EventNotification = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyEventNotification;
 
 /// <summary>
-/// Job 14: TraceExtension, registered by this project's App.config, logs each message of a proxy
+/// TraceExtension, registered by this project's App.config, logs each message of a proxy
 /// call when the registry key turns logging on, with the password masked.
 /// </summary>
 public class TraceExtensionTests : ReceiverTest
